@@ -1,0 +1,15 @@
+/*
+ * View model of the about page: its title and the command of its "Learn more" button.
+ */
+using System.Windows.Input;
+using Xamarin.Forms;
+
+namespace BugExample.ViewModels
+{
+    public class AboutViewModel
+    {
+        public string Title { get; } = "About";
+
+        public ICommand OpenWebCommand { get; } = new Command(() => { });
+    }
+}

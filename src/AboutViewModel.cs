@@ -1,6 +1,7 @@
 /*
  * View model of the about page: its title and the command of its "Learn more" button.
  */
+using System;
 using System.Windows.Input;
 using Xamarin.Forms;
 
@@ -10,6 +11,6 @@ namespace BugExample.ViewModels
     {
         public string Title { get; } = "About";
 
-        public ICommand OpenWebCommand { get; } = new Command(() => { });
+        public ICommand OpenWebCommand { get; } = new Command(() => Device.OpenUri(new Uri("https://dotnet.microsoft.com/apps/xamarin")));
     }
 }

@@ -1,6 +1,7 @@
 /*
  * Stand-in for the phone platforms (Android, iOS, Windows), which can't run on this machine: it does
- * the platform's part for the shared code, starts the real App and prints what its main page shows.
+ * the platform's part for the shared code, starts the real App, prints what its main page shows and
+ * taps its button.
  */
 using System;
 using System.Linq;
@@ -31,6 +32,7 @@ namespace BugExample.Stubs
                 else if (view is Button button)
                     Console.WriteLine("Button: " + button.Text);
             }
+            page.Descendants().OfType<Button>().Single().SendClicked();
         }
     }
 }

@@ -1,8 +1,10 @@
 /*
  * Stand-in for the platform services of the phone platforms: the console's own thread is the main
- * thread, and only what Xamarin.Forms calls while the app starts and the page binds does any work.
+ * thread; only what Xamarin.Forms calls while the app starts, the page binds and its button opens a web
+ * page does any work.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -12,8 +14,11 @@ using Xamarin.Forms.Internals;
 
 namespace BugExample.Stubs
 {
-    class PlatformServices : IPlatformServices
+    public class PlatformServices : IPlatformServices
     {
+        // Each address the app asked the platform's browser to open.
+        public static readonly List<Uri> Opened = new List<Uri>();
+
         public bool IsInvokeRequired => false;
 
         public OSAppTheme RequestedTheme => OSAppTheme.Unspecified;
@@ -37,13 +42,18 @@ namespace BugExample.Stubs
             }
         }
 
+        public void OpenUriAction(Uri uri)
+        {
+            Opened.Add(uri);
+            Console.WriteLine("Opened: " + uri);
+        }
+
         public Ticker CreateTicker() => throw new NotSupportedException();
         public string GetHash(string input) => throw new NotSupportedException();
         public string GetMD5Hash(string input) => throw new NotSupportedException();
         public Color GetNamedColor(string name) => throw new NotSupportedException();
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => throw new NotSupportedException();
         public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
-        public void OpenUriAction(Uri uri) => throw new NotSupportedException();
         public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
         public void QuitApplication() => throw new NotSupportedException();
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => throw new NotSupportedException();

@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using Xamarin.Forms;
 using Xunit;
 
 using BugExample.Stubs;
@@ -12,6 +15,14 @@ namespace BugExample.Tests
         {
             var page = Assert.IsType<AboutPage>(Host.Start().MainPage);
             Assert.Equal("About", page.Title);
+        }
+
+        [Fact]
+        public void LearnMoreOpensTheXamarinWebPage()
+        {
+            var page = (Page)Host.Start().MainPage;
+            page.Descendants().OfType<Button>().Single(button => button.Text == "Learn more").SendClicked();
+            Assert.Contains(new Uri("https://dotnet.microsoft.com/apps/xamarin"), PlatformServices.Opened);
         }
     }
 }
